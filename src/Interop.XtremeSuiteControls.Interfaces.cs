@@ -293,7 +293,7 @@ namespace XtremeSuiteControls
     [ComImport, Guid("56EFC095-416C-43DF-92F9-D0D63C0CA3F7"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DResizer
     {
-        [DispId(0x10)]
+        [DispId(16)]
         void AddControl([MarshalAs(UnmanagedType.BStr)] string Name, int x, int y, int Width, int Height);
         [DispId(-552)]
         void AboutBox();
